@@ -162,22 +162,21 @@ namespace syriactranscription
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            string s = TextBox1.Text;
             var t = "";
-            var chars = s.ToCharArray();
+            var chars = TextBox1.Text.ToCharArray();
             // Walks UTF-16 code units; a character outside the BMP arrives as two surrogates and
             // passes through cvt unchanged.
-            for (long i = 0L, loopTo = chars.Length - 1; i <= loopTo; i += 1L)
+            for (int i = 0; i < chars.Length; i++)
             {
                 // When the next unit is 817 (U+0331, combining macron below), an opening
                 // parenthesis is written before this letter; cvt then turns the mark into the
                 // closing one, so both enclose the letter.
-                if (i < chars.Length - 1 && chars[(int)(i + 1L)] == 817)
+                if (i < chars.Length - 1 && chars[i + 1] == 817)
                     t += "(";
                 // Each unit maps to exactly one output character, so output length equals input
                 // length plus one per 817 mark. An empty input gives an empty result.
-                int code = chars[(int)i];
-                t += Conversions.ToString(cvt(ref code));
+                int code = chars[i];
+                t += cvt(ref code);
             }
 
             RichTextBox1.Text = t;
@@ -187,9 +186,8 @@ namespace syriactranscription
         /// Maps one Syriac code point to its Latin transliteration character; unlisted values,
         /// including spaces and punctuation, are returned as they came.
         /// </summary>
-        public char cvt(ref int c)
+        public char cvt(ref int code)
         {
-            int code = c;
             if (code == 1808)
             {
                 return (char)8217;
@@ -306,7 +304,7 @@ namespace syriactranscription
             {
                 // ChrW throws for values outside -32768..65535; callers here only pass char
                 // values, which are always in range.
-                return Strings.ChrW(c);
+                return Strings.ChrW(code);
             }
         }
     }
