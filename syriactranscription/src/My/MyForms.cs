@@ -81,8 +81,7 @@ namespace syriactranscription.My
                     {
                         // Reflection wraps constructor exceptions; the inner exception is rethrown
                         // with its message so the real cause is visible.
-                        string BuiltInExceptionToHResult = Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                        throw new global::System.InvalidOperationException(BuiltInExceptionToHResult, ex.InnerException);
+                        throw new global::System.InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally
                     {
