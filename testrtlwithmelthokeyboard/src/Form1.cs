@@ -14,7 +14,7 @@ namespace testrtlwithmelthokeyboard
 			// and must not touch other managed objects.
 			if (disposing)
 			{
-				if (!(components == null))
+				if (components != null)
 				{
 					components.Dispose();
 				}
@@ -37,11 +37,7 @@ namespace testrtlwithmelthokeyboard
 			// any of these controls serialize on one lock.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				if (!(_RichTextBox1 == null)) {
-				}
 				_RichTextBox1 = value;
-				if (!(_RichTextBox1 == null)) {
-				}
 			}
 		}
 		internal virtual System.Windows.Forms.TextBox TextBox1 {
@@ -50,11 +46,7 @@ namespace testrtlwithmelthokeyboard
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				if (!(_TextBox1 == null)) {
-				}
 				_TextBox1 = value;
-				if (!(_TextBox1 == null)) {
-				}
 			}
 		}
 		internal virtual System.Windows.Forms.Label Label1 {
@@ -63,21 +55,13 @@ namespace testrtlwithmelthokeyboard
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				if (!(_Label1 == null)) {
-				}
 				_Label1 = value;
-				if (!(_Label1 == null)) {
-				}
 			}
 		}
 		internal virtual System.Windows.Forms.Label Label2 {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				if (!(_Label2 == null)) {
-				}
 				_Label2 = value;
-				if (!(_Label2 == null)) {
-				}
 			}
 			get {
 				return _Label2;
@@ -89,11 +73,7 @@ namespace testrtlwithmelthokeyboard
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				if (!(_Label3 == null)) {
-				}
 				_Label3 = value;
-				if (!(_Label3 == null)) {
-				}
 			}
 		}
 
